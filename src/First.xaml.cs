@@ -1,15 +1,11 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
 using PhoneApp2.ServiceReference;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Linq;
 using Microsoft.Phone.Controls;
-using Microsoft.Phone.Net.NetworkInformation;
 using System.Xml.Serialization;
 
 namespace PhoneApp2

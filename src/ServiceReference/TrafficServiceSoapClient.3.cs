@@ -1,8 +1,6 @@
 namespace PhoneApp2.ServiceReference {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TrafficServiceSoapClient : System.ServiceModel.ClientBase<PhoneApp2.ServiceReference.TrafficServiceSoap>, PhoneApp2.ServiceReference.TrafficServiceSoap 
     {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted {

@@ -244,77 +244,84 @@ namespace PhoneApp2.ServiceReference {
                 base(binding, remoteAddress) {
         }
         
-        public event System.EventHandler<getBusLocationCompletedEventArgs> getBusLocationCompleted;
+        private System.EventHandler<getBusLocationCompletedEventArgs> getBusLocationCompletedHandler;
         
-        public event System.EventHandler<getBusAnnouncementCompletedEventArgs> getBusAnnouncementCompleted;
+        private System.EventHandler<getBusAnnouncementCompletedEventArgs> getBusAnnouncementCompletedHandler;
         
-        public event System.EventHandler<getSystemAnnouncementCompletedEventArgs> getSystemAnnouncementCompleted;
+        private System.EventHandler<getSystemAnnouncementCompletedEventArgs> getSystemAnnouncementCompletedHandler;
         
-        public event System.EventHandler<getLostAndFoundCompletedEventArgs> getLostAndFoundCompleted;
+        private System.EventHandler<getLostAndFoundCompletedEventArgs> getLostAndFoundCompletedHandler;
         
-        public event System.EventHandler<getChargePointAreaCompletedEventArgs> getChargePointAreaCompleted;
+        private System.EventHandler<getChargePointAreaCompletedEventArgs> getChargePointAreaCompletedHandler;
         
-        public event System.EventHandler<getWeatherInfoCompletedEventArgs> getWeatherInfoCompleted;
+        private System.EventHandler<getWeatherInfoCompletedEventArgs> getWeatherInfoCompletedHandler;
         
-        public event System.EventHandler<getBusTransferRouteCompletedEventArgs> getBusTransferRouteCompleted;
+        private System.EventHandler<getBusTransferRouteCompletedEventArgs> getBusTransferRouteCompletedHandler;
         
-        public event System.EventHandler<getChargePointCompletedEventArgs> getChargePointCompleted;
+        private System.EventHandler<getChargePointCompletedEventArgs> getChargePointCompletedHandler;
         
-        public event System.EventHandler<getConsumerRecordsCompletedEventArgs> getConsumerRecordsCompleted;
+        private System.EventHandler<getConsumerRecordsCompletedEventArgs> getConsumerRecordsCompletedHandler;
         
-        public event System.EventHandler<getChargeRecordsCompletedEventArgs> getChargeRecordsCompleted;
+        private System.EventHandler<getChargeRecordsCompletedEventArgs> getChargeRecordsCompletedHandler;
         
-        public event System.EventHandler<getBusLineRouteCompletedEventArgs> getBusLineRouteCompleted;
+        private System.EventHandler<getBusLineRouteCompletedEventArgs> getBusLineRouteCompletedHandler;
         
-        public event System.EventHandler<getBikeOfficeSiteCompletedEventArgs> getBikeOfficeSiteCompleted;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> closeCompletedHandler;
         
-        public event System.EventHandler<getUpdateInfoCompletedEventArgs> getUpdateInfoCompleted;
+        public event System.EventHandler<getBusLocationCompletedEventArgs> getBusLocationCompleted {
+            add { getBusLocationCompletedHandler += value; }
+            remove { getBusLocationCompletedHandler -= value; }
+        }
         
-        public event System.EventHandler<stationFuzzyQueryCompletedEventArgs> stationFuzzyQueryCompleted;
+        public event System.EventHandler<getBusAnnouncementCompletedEventArgs> getBusAnnouncementCompleted {
+            add { getBusAnnouncementCompletedHandler += value; }
+            remove { getBusAnnouncementCompletedHandler -= value; }
+        }
         
-        public event System.EventHandler<getBusStationLinesCompletedEventArgs> getBusStationLinesCompleted;
+        public event System.EventHandler<getSystemAnnouncementCompletedEventArgs> getSystemAnnouncementCompleted {
+            add { getSystemAnnouncementCompletedHandler += value; }
+            remove { getSystemAnnouncementCompletedHandler -= value; }
+        }
         
-        public event System.EventHandler<CheckBottleCompletedEventArgs> CheckBottleCompleted;
+        public event System.EventHandler<getLostAndFoundCompletedEventArgs> getLostAndFoundCompleted {
+            add { getLostAndFoundCompletedHandler += value; }
+            remove { getLostAndFoundCompletedHandler -= value; }
+        }
         
-        public event System.EventHandler<userLoginCompletedEventArgs> userLoginCompleted;
+        public event System.EventHandler<getChargePointAreaCompletedEventArgs> getChargePointAreaCompleted {
+            add { getChargePointAreaCompletedHandler += value; }
+            remove { getChargePointAreaCompletedHandler -= value; }
+        }
         
-        public event System.EventHandler<userRegisterCompletedEventArgs> userRegisterCompleted;
+        public event System.EventHandler<getWeatherInfoCompletedEventArgs> getWeatherInfoCompleted {
+            add { getWeatherInfoCompletedHandler += value; }
+            remove { getWeatherInfoCompletedHandler -= value; }
+        }
         
-        public event System.EventHandler<anonymousUserRegisterCompletedEventArgs> anonymousUserRegisterCompleted;
+        public event System.EventHandler<getBusTransferRouteCompletedEventArgs> getBusTransferRouteCompleted {
+            add { getBusTransferRouteCompletedHandler += value; }
+            remove { getBusTransferRouteCompletedHandler -= value; }
+        }
         
-        public event System.EventHandler<userPasswordChangeCompletedEventArgs> userPasswordChangeCompleted;
+        public event System.EventHandler<getChargePointCompletedEventArgs> getChargePointCompleted {
+            add { getChargePointCompletedHandler += value; }
+            remove { getChargePointCompletedHandler -= value; }
+        }
         
-        public event System.EventHandler<getDateTimeCompletedEventArgs> getDateTimeCompleted;
+        public event System.EventHandler<getConsumerRecordsCompletedEventArgs> getConsumerRecordsCompleted {
+            add { getConsumerRecordsCompletedHandler += value; }
+            remove { getConsumerRecordsCompletedHandler -= value; }
+        }
         
-        public event System.EventHandler<getFavoriteListCompletedEventArgs> getFavoriteListCompleted;
+        public event System.EventHandler<getChargeRecordsCompletedEventArgs> getChargeRecordsCompleted {
+            add { getChargeRecordsCompletedHandler += value; }
+            remove { getChargeRecordsCompletedHandler -= value; }
+        }
         
-        public event System.EventHandler<AddFavoriteCompletedEventArgs> AddFavoriteCompleted;
-        
-        public event System.EventHandler<DelFavoriteCompletedEventArgs> DelFavoriteCompleted;
-        
-        public event System.EventHandler<getIndexPageContentCompletedEventArgs> getIndexPageContentCompleted;
-        
-        public event System.EventHandler<translateToGPSCompletedEventArgs> translateToGPSCompleted;
-        
-        public event System.EventHandler<getScriptCompletedEventArgs> getScriptCompleted;
-        
-        public event System.EventHandler<inquiryShopCompletedEventArgs> inquiryShopCompleted;
-        
-        public event System.EventHandler<getPicWallCompletedEventArgs> getPicWallCompleted;
-        
-        public event System.EventHandler<translateToStationCompletedEventArgs> translateToStationCompleted;
-        
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> testCompleted;
-        
-        public event System.EventHandler<TransferMD5CompletedEventArgs> TransferMD5Completed;
-        
-        public event System.EventHandler<getGuidCompletedEventArgs> getGuidCompleted;
-        
-        public event System.EventHandler<getPasswordCompletedEventArgs> getPasswordCompleted;
-        
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted;
-        
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted;
+        public event System.EventHandler<getBusLineRouteCompletedEventArgs> getBusLineRouteCompleted {
+            add { getBusLineRouteCompletedHandler += value; }
+            remove { getBusLineRouteCompletedHandler -= value; }
+        }
         
         public System.Net.CookieContainer CookieContainer {
             get {
