@@ -9,6 +9,7 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 using System.Xml.Linq;
 using Microsoft.Phone.Controls;
 using Microsoft.Phone.Shell;
@@ -100,12 +101,7 @@ namespace PhoneHost
                     Press((TextBlock)Find(words[1]), 1200);
                     break;
                 case "select":
-                    object list = Find(words[1]);
-                    int index = int.Parse(words[2]);
-                    if (list is ListPicker picker)
-                        picker.SelectedIndex = index;
-                    else
-                        ((ListBox)list).SelectedIndex = index;
+                    ((Selector)Find(words[1])).SelectedIndex = int.Parse(words[2]);
                     break;
                 case "":
                     break;
@@ -182,7 +178,7 @@ namespace PhoneHost
                         Print(child, indent);
                     break;
                 case ListBox list:
-                    var shown = list.Shown.ToList();
+                    var shown = list.Shown;
                     for (int i = 0; i < shown.Count; i++)
                     {
                         bool tree = shown[i] is UIElement && !(shown[i] is TextBlock);
