@@ -81,8 +81,7 @@ namespace PhoneApp2
             aD = default(T);
             try {
                 // The reply is expected as Nodes[0] whose last child wraps one element per row;
-                // any other shape throws, and the empty catch turns every failure into a partial
-                // or empty list.
+                // any other shape throws, and the catch shows why and returns the rows read so far.
                 XElement x = (XElement)((XElement)aoxe.Nodes[0].LastNode).FirstNode;
                 var strbui = new System.Text.StringBuilder();
                 foreach (var q in x.Nodes()) {
@@ -105,7 +104,8 @@ namespace PhoneApp2
                     strbui.Clear();
                 }
             }
-            catch {
+            catch (System.Exception ex) {
+                MessageBox.Show(ex.Message);
             }
             return resoult;
         }

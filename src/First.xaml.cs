@@ -45,7 +45,7 @@ namespace PhoneApp2
         }
 
         public void clickButton() {
-            if (textBox2.Text != "")
+            if (textBox2.Text != "" && textBox2.Text != "请输入站点")
             {
                 //返回txt   模糊查询站点
                 soap.stationFuzzyQueryAsync(textBox2.Text, "1", "100");
@@ -82,6 +82,10 @@ namespace PhoneApp2
                     }
                     
                 }
+            }
+            else
+            {
+                MessageBox.Show(e.Error.Message);
             }
         }
 
@@ -160,6 +164,10 @@ namespace PhoneApp2
                         MessageBox.Show(busStationLines[0].msg);
                     }
                 }
+            }
+            else
+            {
+                MessageBox.Show(e.Error.Message);
             }
         }
 

@@ -51,8 +51,8 @@ namespace PhoneApp2
         //点击按钮检索线路
         public void clickButton()
         {
-            // The prompt text itself is not empty, so an untouched box still sends a query for it.
-            if (textBox1.Text != "")
+            // The prompt text stands for an empty box, so it is not sent as a query.
+            if (textBox1.Text != "" && textBox1.Text != "请输入线路")
             {
                 soap.getBusLineRouteAsync(textBox1.Text);
                 // Remove-then-add keeps a single subscription however many times the button is
@@ -92,6 +92,10 @@ namespace PhoneApp2
                     }
                 }
             }
+            else
+            {
+                MessageBox.Show(e.Error.Message);
+            }
         }
 
         //公交线路阻止事件
@@ -124,21 +128,24 @@ namespace PhoneApp2
                     MessageBox.Show(bLocation[0].msg);
                 }
             }
+            else
+            {
+                MessageBox.Show(e.Error.Message);
+            }
         }
 
         private void text_MouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
-            // Only the seconds field is kept, so the press length is measured modulo one minute.
-            time = DateTime.Now.Second;
+            // Milliseconds since start; the release compares against it.
+            time = Environment.TickCount;
         }
 
         private void text_MouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
-            int downtime = DateTime.Now.Second;
-            // Adding 60 before the modulo handles a minute rollover: down at 58, up at 2 gives
-            // (2-58+60)%60 = 4. A press at 10.9 s released at 11.1 s counts as 1, so "long" means
-            // the seconds digit changed, and a press of exactly 60 s counts as short.
-            if ((downtime - time + 60) % 60 >= 1)
+            int downtime = Environment.TickCount;
+            // A press of one second or more is long; the subtraction stays right when the count
+            // wraps.
+            if (downtime - time >= 1000)
             {
                 string gps = "";
                 // Tag "1" or "2" in the item templates says which direction list the station came

@@ -49,16 +49,14 @@ namespace PhoneApp2.Tests
         }
 
         [Fact]
-        public void QueryWithoutTheServiceShowsNothing()
+        public void QueryWithoutTheServiceShowsTheError()
         {
             fixture.Service.Close();
             try
             {
-                int busy = Phone.BusyThreads();
                 Run("type secondPage.textBox1 1", "tap secondPage.button1");
-                Phone.WaitForReplies(busy);
+                WaitForMessage("");
                 Assert.Empty(Items("secondPage.listBox1"));
-                Assert.DoesNotContain("MessageBox", Printed);
             }
             finally
             {
