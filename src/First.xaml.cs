@@ -47,13 +47,13 @@ namespace PhoneApp2
         public void clickButton() {
             if (textBox2.Text != "" && textBox2.Text != "请输入站点")
             {
-                //返回txt   模糊查询站点
-                soap.stationFuzzyQueryAsync(textBox2.Text, "1", "100");
                 // Removing the handler before adding it keeps exactly one subscription, however
                 // many times the button is pressed. Otherwise each reply would be handled once per
-                // earlier press.
+                // earlier press. It is attached before the call, so a quick reply is not lost.
                 soap.stationFuzzyQueryCompleted -= soap_stationFuzzyQuery;
                 soap.stationFuzzyQueryCompleted += soap_stationFuzzyQuery;
+                //返回txt   模糊查询站点
+                soap.stationFuzzyQueryAsync(textBox2.Text, "1", "100");
             }
         }
 
@@ -116,9 +116,9 @@ namespace PhoneApp2
 
         public void getStationInfo(string station) {
             //返回Entity   请求指定站点主线路信息
-            soap.getBusStationLinesAsync(station, "1", "100");
             soap.getBusStationLinesCompleted -= soap_busStationLines;
             soap.getBusStationLinesCompleted += soap_busStationLines;
+            soap.getBusStationLinesAsync(station, "1", "100");
         }
 
         public void soap_busStationLines(object sender, getBusStationLinesCompletedEventArgs e)

@@ -54,12 +54,12 @@ namespace PhoneApp2
             // The prompt text stands for an empty box, so it is not sent as a query.
             if (textBox1.Text != "" && textBox1.Text != "请输入线路")
             {
-                soap.getBusLineRouteAsync(textBox1.Text);
                 // Remove-then-add keeps a single subscription however many times the button is
                 // pressed; without the removal each press would add another handler and show the
                 // result repeatedly.
                 soap.getBusLineRouteCompleted -= new EventHandler<ServiceReference.getBusLineRouteCompletedEventArgs>(soap_BusLineRoute);
                 soap.getBusLineRouteCompleted += new EventHandler<ServiceReference.getBusLineRouteCompletedEventArgs>(soap_BusLineRoute);
+                soap.getBusLineRouteAsync(textBox1.Text);
             }
         }
 
@@ -158,11 +158,11 @@ namespace PhoneApp2
                 {
                     gps = listBox2.ItemsSource.Cast<string>().Last();
                 }
-                soap.getBusLocationAsync(textBox1.Text, ((TextBlock)sender).Text, gps);
-                // Set after the call starts, but before the reply can be handled on the UI thread.
+                // Set, like the handler, before the call starts, so the reply finds both.
                 selectStation = ((TextBlock)sender).Text;
                 soap.getBusLocationCompleted -= new EventHandler<ServiceReference.getBusLocationCompletedEventArgs>(soap_busLocation);
                 soap.getBusLocationCompleted += new EventHandler<ServiceReference.getBusLocationCompletedEventArgs>(soap_busLocation);
+                soap.getBusLocationAsync(textBox1.Text, ((TextBlock)sender).Text, gps);
             }
             else
             {
