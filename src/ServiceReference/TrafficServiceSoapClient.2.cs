@@ -204,5 +204,14 @@ namespace PhoneApp2.ServiceReference {
             add { openCompletedHandler += value; }
             remove { openCompletedHandler -= value; }
         }
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted {
+            add {
+                this.closeCompletedHandler += value;
+            }
+            remove {
+                this.closeCompletedHandler -= value;
+            }
+        }
     }
 }

@@ -3,15 +3,6 @@ namespace PhoneApp2.ServiceReference {
     
     public partial class TrafficServiceSoapClient : System.ServiceModel.ClientBase<PhoneApp2.ServiceReference.TrafficServiceSoap>, PhoneApp2.ServiceReference.TrafficServiceSoap 
     {
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted {
-            add {
-                this.closeCompletedHandler += value;
-            }
-            remove {
-                this.closeCompletedHandler -= value;
-            }
-        }
-
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult PhoneApp2.ServiceReference.TrafficServiceSoap.BegingetBusLocation(string lineNumber, string GPSNumber, string lastStation, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BegingetBusLocation(lineNumber, GPSNumber, lastStation, callback, asyncState);
@@ -460,6 +451,53 @@ namespace PhoneApp2.ServiceReference {
             PhoneApp2.ServiceReference.ArrayOfXElement retVal = ((PhoneApp2.ServiceReference.TrafficServiceSoap)(this)).EndgetChargeRecords(result);
             return new object[] {
                     retVal};
+        }
+
+        /// <summary>
+        /// Runs through the SendOrPostCallback that InvokeAsync captured, so the handler is raised
+        /// on the synchronization context current when the call was started, normally the UI thread
+        /// of the page.
+        /// </summary>
+        private void OngetChargeRecordsCompleted(object state) {
+            // With no subscriber the result is dropped without a trace, and so is any error or
+            // cancellation, since e.Error is only read inside this block.
+            if ((this.getChargeRecordsCompletedHandler != null)) {
+                // The state posted back by ClientBase is always its own
+                // InvokeAsyncCompletedEventArgs, so this cast holds for every completion routed
+                // through InvokeAsync.
+                System.ServiceModel.ClientBase<TrafficServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TrafficServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                // e.Results is the array built by OnEndgetChargeRecords. A failed call still
+                // raises the handler, with e.Error set instead.
+                this.getChargeRecordsCompletedHandler(this, new getChargeRecordsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void getChargeRecordsAsync(string cardID, string count) {
+            // A null userState leaves the completion with nothing to tell overlapping calls apart;
+            // pass a token to match a result to its request.
+            this.getChargeRecordsAsync(cardID, count, null);
+        }
+
+        /// <remarks/>
+        public void getChargeRecordsAsync(string cardID, string count, object userState) {
+            // The three delegates are built on first use and reused by every later call on this
+            // client, so repeated calls allocate no new delegates.
+            if ((this.onBegingetChargeRecordsDelegate == null)) {
+                this.onBegingetChargeRecordsDelegate = new System.ServiceModel.ClientBase<TrafficServiceSoap>.BeginOperationDelegate(this.OnBegingetChargeRecords);
+            }
+            if ((this.onEndgetChargeRecordsDelegate == null)) {
+                this.onEndgetChargeRecordsDelegate = new System.ServiceModel.ClientBase<TrafficServiceSoap>.EndOperationDelegate(this.OnEndgetChargeRecords);
+            }
+            if ((this.ongetChargeRecordsCompletedDelegate == null)) {
+                this.ongetChargeRecordsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OngetChargeRecordsCompleted);
+            }
+            // The order of cardID and count in this array must match the indices that
+            // OnBegingetChargeRecords reads. Swapping them here sends each value as the other
+            // parameter without any error.
+            base.InvokeAsync(this.onBegingetChargeRecordsDelegate, new object[] {
+                        cardID,
+                        count}, this.onEndgetChargeRecordsDelegate, this.ongetChargeRecordsCompletedDelegate, userState);
         }
     }
 }

@@ -1,53 +1,6 @@
 namespace PhoneApp2.ServiceReference {
     public partial class TrafficServiceSoapClient : System.ServiceModel.ClientBase<TrafficServiceSoap>, TrafficServiceSoap {
         /// <summary>
-        /// Runs through the SendOrPostCallback that InvokeAsync captured, so the handler is raised
-        /// on the synchronization context current when the call was started, normally the UI thread
-        /// of the page.
-        /// </summary>
-        private void OngetChargeRecordsCompleted(object state) {
-            // With no subscriber the result is dropped without a trace, and so is any error or
-            // cancellation, since e.Error is only read inside this block.
-            if ((this.getChargeRecordsCompletedHandler != null)) {
-                // The state posted back by ClientBase is always its own
-                // InvokeAsyncCompletedEventArgs, so this cast holds for every completion routed
-                // through InvokeAsync.
-                System.ServiceModel.ClientBase<TrafficServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<TrafficServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
-                // e.Results is the array built by OnEndgetChargeRecords. A failed call still
-                // raises the handler, with e.Error set instead.
-                this.getChargeRecordsCompletedHandler(this, new getChargeRecordsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
-            }
-        }
-
-        /// <remarks/>
-        public void getChargeRecordsAsync(string cardID, string count) {
-            // A null userState leaves the completion with nothing to tell overlapping calls apart;
-            // pass a token to match a result to its request.
-            this.getChargeRecordsAsync(cardID, count, null);
-        }
-
-        /// <remarks/>
-        public void getChargeRecordsAsync(string cardID, string count, object userState) {
-            // The three delegates are built on first use and reused by every later call on this
-            // client, so repeated calls allocate no new delegates.
-            if ((this.onBegingetChargeRecordsDelegate == null)) {
-                this.onBegingetChargeRecordsDelegate = new System.ServiceModel.ClientBase<TrafficServiceSoap>.BeginOperationDelegate(this.OnBegingetChargeRecords);
-            }
-            if ((this.onEndgetChargeRecordsDelegate == null)) {
-                this.onEndgetChargeRecordsDelegate = new System.ServiceModel.ClientBase<TrafficServiceSoap>.EndOperationDelegate(this.OnEndgetChargeRecords);
-            }
-            if ((this.ongetChargeRecordsCompletedDelegate == null)) {
-                this.ongetChargeRecordsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OngetChargeRecordsCompleted);
-            }
-            // The order of cardID and count in this array must match the indices that
-            // OnBegingetChargeRecords reads. Swapping them here sends each value as the other
-            // parameter without any error.
-            base.InvokeAsync(this.onBegingetChargeRecordsDelegate, new object[] {
-                        cardID,
-                        count}, this.onEndgetChargeRecordsDelegate, this.ongetChargeRecordsCompletedDelegate, userState);
-        }
-
-        /// <summary>
         /// Advanced hides this explicit Begin/End member from IntelliSense so callers are steered
         /// to the event-based Async method; it still satisfies the TrafficServiceSoap contract.
         /// </summary>
@@ -592,8 +545,6 @@ namespace PhoneApp2.ServiceReference {
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult TrafficServiceSoap.BeginuserPasswordChange(string username, string password, string newPassword, System.AsyncCallback callback, object asyncState) {
-            // This operation is exposed only through Begin and End here, so a caller must supply
-            // its own callback and call EnduserPasswordChange with the IAsyncResult it returns.
             return base.Channel.BeginuserPasswordChange(username, password, newPassword, callback, asyncState);
         }
 
@@ -602,6 +553,69 @@ namespace PhoneApp2.ServiceReference {
             // End must receive the IAsyncResult returned by the matching Begin; the channel throws
             // any fault or transport error from this call.
             return base.Channel.EnduserPasswordChange(result);
+        }
+
+        /// <summary>
+        /// The indexes here must match the order in which userPasswordChangeAsync packs its object
+        /// array (username, password, newPassword). Reordering either side silently swaps the
+        /// arguments sent to the service.
+        /// </summary>
+        private System.IAsyncResult OnBeginuserPasswordChange(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string newPassword = ((string)(inValues[2]));
+            return ((TrafficServiceSoap)(this)).BeginuserPasswordChange(username, password, newPassword, callback, asyncState);
+        }
+        
+        /// <summary>
+        /// The typed result is wrapped in a one-element array because InvokeAsync carries results
+        /// as object[]. The completed handler receives this array as e.Results.
+        /// </summary>
+        private object[] OnEnduserPasswordChange(System.IAsyncResult result) {
+            userPasswordChangeResponseUserPasswordChangeResult retVal = ((TrafficServiceSoap)(this)).EnduserPasswordChange(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        /// <summary>
+        /// InvokeAsync posts this callback through the synchronization context captured when the
+        /// call started. On the phone that is normally the UI thread, so handlers can touch
+        /// controls. With no subscriber the result, and any error, is dropped.
+        /// </summary>
+        private void OnuserPasswordChangeCompleted(object state) {
+            if ((this.userPasswordChangeCompletedHandler != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                // Error, Cancelled and UserState are forwarded unchanged, so the handler must
+                // check Error before reading the result.
+                this.userPasswordChangeCompletedHandler(this, new userPasswordChangeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        /// <summary>
+        /// This overload passes a null userState, so completions of overlapping calls cannot be
+        /// told apart by state.
+        /// </summary>
+        public void userPasswordChangeAsync(string username, string password, string newPassword) {
+            this.userPasswordChangeAsync(username, password, newPassword, null);
+        }
+        
+        public void userPasswordChangeAsync(string username, string password, string newPassword, object userState) {
+            // The three delegates are created on first use and cached in fields. Later calls reuse
+            // them instead of allocating new ones each time.
+            if ((this.onBeginuserPasswordChangeDelegate == null)) {
+                this.onBeginuserPasswordChangeDelegate = new BeginOperationDelegate(this.OnBeginuserPasswordChange);
+            }
+            if ((this.onEnduserPasswordChangeDelegate == null)) {
+                this.onEnduserPasswordChangeDelegate = new EndOperationDelegate(this.OnEnduserPasswordChange);
+            }
+            if ((this.onuserPasswordChangeCompletedDelegate == null)) {
+                this.onuserPasswordChangeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnuserPasswordChangeCompleted);
+            }
+            // The array order here is the contract read by OnBeginuserPasswordChange by index.
+            base.InvokeAsync(this.onBeginuserPasswordChangeDelegate, new object[] {
+                        username,
+                        password,
+                        newPassword}, this.onEnduserPasswordChangeDelegate, this.onuserPasswordChangeCompletedDelegate, userState);
         }
     }
 }

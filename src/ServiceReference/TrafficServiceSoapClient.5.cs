@@ -4,69 +4,6 @@ namespace PhoneApp2.ServiceReference {
     public partial class TrafficServiceSoapClient : System.ServiceModel.ClientBase<TrafficServiceSoap>, TrafficServiceSoap {
         
         /// <summary>
-        /// The indexes here must match the order in which userPasswordChangeAsync packs its object
-        /// array (username, password, newPassword). Reordering either side silently swaps the
-        /// arguments sent to the service.
-        /// </summary>
-        private System.IAsyncResult OnBeginuserPasswordChange(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            string username = ((string)(inValues[0]));
-            string password = ((string)(inValues[1]));
-            string newPassword = ((string)(inValues[2]));
-            return ((TrafficServiceSoap)(this)).BeginuserPasswordChange(username, password, newPassword, callback, asyncState);
-        }
-        
-        /// <summary>
-        /// The typed result is wrapped in a one-element array because InvokeAsync carries results
-        /// as object[]. The completed handler receives this array as e.Results.
-        /// </summary>
-        private object[] OnEnduserPasswordChange(System.IAsyncResult result) {
-            userPasswordChangeResponseUserPasswordChangeResult retVal = ((TrafficServiceSoap)(this)).EnduserPasswordChange(result);
-            return new object[] {
-                    retVal};
-        }
-        
-        /// <summary>
-        /// InvokeAsync posts this callback through the synchronization context captured when the
-        /// call started. On the phone that is normally the UI thread, so handlers can touch
-        /// controls. With no subscriber the result, and any error, is dropped.
-        /// </summary>
-        private void OnuserPasswordChangeCompleted(object state) {
-            if ((this.userPasswordChangeCompletedHandler != null)) {
-                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                // Error, Cancelled and UserState are forwarded unchanged, so the handler must
-                // check Error before reading the result.
-                this.userPasswordChangeCompletedHandler(this, new userPasswordChangeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
-            }
-        }
-        
-        /// <summary>
-        /// This overload passes a null userState, so completions of overlapping calls cannot be
-        /// told apart by state.
-        /// </summary>
-        public void userPasswordChangeAsync(string username, string password, string newPassword) {
-            this.userPasswordChangeAsync(username, password, newPassword, null);
-        }
-        
-        public void userPasswordChangeAsync(string username, string password, string newPassword, object userState) {
-            // The three delegates are created on first use and cached in fields. Later calls reuse
-            // them instead of allocating new ones each time.
-            if ((this.onBeginuserPasswordChangeDelegate == null)) {
-                this.onBeginuserPasswordChangeDelegate = new BeginOperationDelegate(this.OnBeginuserPasswordChange);
-            }
-            if ((this.onEnduserPasswordChangeDelegate == null)) {
-                this.onEnduserPasswordChangeDelegate = new EndOperationDelegate(this.OnEnduserPasswordChange);
-            }
-            if ((this.onuserPasswordChangeCompletedDelegate == null)) {
-                this.onuserPasswordChangeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnuserPasswordChangeCompleted);
-            }
-            // The array order here is the contract read by OnBeginuserPasswordChange by index.
-            base.InvokeAsync(this.onBeginuserPasswordChangeDelegate, new object[] {
-                        username,
-                        password,
-                        newPassword}, this.onEnduserPasswordChangeDelegate, this.onuserPasswordChangeCompletedDelegate, userState);
-        }
-        
-        /// <summary>
         /// These explicit interface members just forward to the channel. EditorBrowsable Advanced
         /// hides them from normal IntelliSense so callers use the event-based Async method instead.
         /// </summary>
@@ -657,6 +594,48 @@ namespace PhoneApp2.ServiceReference {
             translateToStationResponseTranslateToStationResult retVal = ((TrafficServiceSoap)(this)).EndtranslateToStation(result);
             return new object[] {
                     retVal};
+        }
+        
+        /// <summary>
+        /// Runs through the SendOrPostCallback that InvokeAsync posts to the captured
+        /// synchronization context, so handlers normally run on the UI thread. If no handler is
+        /// attached, the result, including any error, is dropped silently.
+        /// </summary>
+        private void OntranslateToStationCompleted(object state) {
+            if ((this.translateToStationCompletedHandler != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                // Error and Cancelled are passed along unchanged. A handler must check Error
+                // before reading the result, because reading the result of a failed call throws.
+                this.translateToStationCompletedHandler(this, new translateToStationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        /// <summary>
+        /// Overload without user state. Concurrent calls started this way cannot be told apart in
+        /// the completed event, because UserState is null for all of them.
+        /// </summary>
+        public void translateToStationAsync(string gps, string busNum) {
+            this.translateToStationAsync(gps, busNum, null);
+        }
+        
+        public void translateToStationAsync(string gps, string busNum, object userState) {
+            // The three delegates are created on first use and cached in fields, so repeated calls
+            // do not allocate new delegates. The same pattern applies to every *Async method in
+            // this class.
+            if ((this.onBegintranslateToStationDelegate == null)) {
+                this.onBegintranslateToStationDelegate = new BeginOperationDelegate(this.OnBegintranslateToStation);
+            }
+            if ((this.onEndtranslateToStationDelegate == null)) {
+                this.onEndtranslateToStationDelegate = new EndOperationDelegate(this.OnEndtranslateToStation);
+            }
+            if ((this.ontranslateToStationCompletedDelegate == null)) {
+                this.ontranslateToStationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OntranslateToStationCompleted);
+            }
+            // Arguments are boxed into an object[] in contract order (gps, then busNum) and
+            // unpacked by index in the matching OnBegin method. Both places must change together.
+            base.InvokeAsync(this.onBegintranslateToStationDelegate, new object[] {
+                        gps,
+                        busNum}, this.onEndtranslateToStationDelegate, this.ontranslateToStationCompletedDelegate, userState);
         }
     }
 }
