@@ -77,8 +77,6 @@ namespace PhoneApp2
             string entityDataSetEnd = "</{0}>";
             List<T> resoult = new List<T>();
             System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(T));
-            T aD;
-            aD = default(T);
             try {
                 // The reply is expected as Nodes[0] whose last child wraps one element per row;
                 // any other shape throws, and the catch shows why and returns the rows read so far.
@@ -93,10 +91,8 @@ namespace PhoneApp2
                         strbui.Append(item);
                     }
                     strbui.Append(string.Format(entityDataSetEnd, typeof(T).Name));
-                    string strs = strbui.ToString();
-                    StringReader stream = new System.IO.StringReader(strs);
-                    aD = (T)serializer.Deserialize(stream);
-                    resoult.Add(aD);
+                    StringReader stream = new System.IO.StringReader(strbui.ToString());
+                    resoult.Add((T)serializer.Deserialize(stream));
                     stream.Close();
                     stream.Dispose();
                     // The builder is cleared per row so each deserialization sees exactly one

@@ -78,7 +78,7 @@ namespace PhoneApp2
                 }
                 else {
                     if (fuzzyQueryList.Count > 0 && fuzzyQueryList[0].code != "200") {
-                        MessageBox.Show((string)(fuzzyQueryList[0].msg)+"请确认输入的线路是否存在");
+                        MessageBox.Show(fuzzyQueryList[0].msg+"请确认输入的线路是否存在");
                     }
                     
                 }
@@ -99,7 +99,7 @@ namespace PhoneApp2
                     // The list holds either stop names (List<string>) or direction rows
                     // (List<ItemList>). For direction rows the "as" cast yields null and indexing
                     // throws, so the catch handles them.
-                    string station = (string)((sender as ListBox).ItemsSource as List<string>)[(sender as ListBox).SelectedIndex];
+                    string station = ((sender as ListBox).ItemsSource as List<string>)[(sender as ListBox).SelectedIndex];
                     textBox2.Text = station;
                     //站点输入正确
                     getStationInfo(station);
@@ -180,7 +180,7 @@ namespace PhoneApp2
                 MainPage.mainPage.secondPage.clickButton();
                 // Item 0 is the "线路" panel, so the panorama moves to the line view that was just
                 // filled.
-                MainPage.mainPage.panorama.DefaultItem = (MainPage.mainPage.panorama.Items as PresentationFrameworkCollection<object>)[0];
+                MainPage.mainPage.panorama.DefaultItem = MainPage.mainPage.panorama.Items[0];
 
             }
         }
