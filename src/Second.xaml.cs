@@ -142,27 +142,28 @@ namespace PhoneApp2
 
         private void text_MouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
-            int downtime = Environment.TickCount;
+            int upTime = Environment.TickCount;
             // A press of one second or more is long; the subtraction stays right when the count
             // wraps.
-            if (downtime - time >= 1000)
+            if (upTime - time >= 1000)
             {
-                string gps = "";
+                string lastStation = "";
                 // Tag "1" or "2" in the item templates says which direction list the station came
-                // from; the last item of that list is sent to the service as the gps argument.
+                // from; the last item of that list is sent to the service as the lastStation
+                // argument.
                 if (((TextBlock)sender).Tag.ToString() == "1")
                 {
-                    gps = listBox1.ItemsSource.Cast<string>().Last();
+                    lastStation = listBox1.ItemsSource.Cast<string>().Last();
                 }
                 else
                 {
-                    gps = listBox2.ItemsSource.Cast<string>().Last();
+                    lastStation = listBox2.ItemsSource.Cast<string>().Last();
                 }
                 // Set, like the handler, before the call starts, so the reply finds both.
                 selectStation = ((TextBlock)sender).Text;
                 soap.getBusLocationCompleted -= new EventHandler<ServiceReference.getBusLocationCompletedEventArgs>(soap_busLocation);
                 soap.getBusLocationCompleted += new EventHandler<ServiceReference.getBusLocationCompletedEventArgs>(soap_busLocation);
-                soap.getBusLocationAsync(textBox1.Text, ((TextBlock)sender).Text, gps);
+                soap.getBusLocationAsync(textBox1.Text, ((TextBlock)sender).Text, lastStation);
             }
             else
             {
